@@ -22,6 +22,11 @@ namespace HInputCLIBridge
 
 #region Implementation
 
+        void Initialize()
+        {
+            HInputCLIBridgeExt.Initialize();
+        }
+
         void Shutdown()
         {
             HInputCLIBridgeExt.Shutdown();
