@@ -1,5 +1,4 @@
 using System;
-using System.Runtime.InteropServices;
 
 namespace HInputCLIBridge
 {
@@ -33,7 +32,7 @@ namespace HInputCLIBridge
         }
 
         //just to self clean
-        protected virtual void Dispose([MarshalAs(UnmanagedType.U1)]bool disposing)
+        protected virtual void Dispose(bool disposing)
         {
             if (disposing)
             {
